@@ -53,6 +53,9 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
     private Double dblTotalAmt = 0.0;
     private Double dblPayAmt = 0.0;
     private Double dblApplPamt;
+    private Double dblTotalBillableValue = 0.0;
+    private Double dblTotalCharge = 0.0;
+    private Double dblTotalSetNo = 0.0;
 
     private String strQry = "", strSort = "", strInsCondition = "";
     private IPOBL _objIPO;
@@ -95,9 +98,6 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
             GridView gvApplicationList = (GridView)sender;
             Decimal dblCharge;
             Int32 intNoOfShares;
-            Double dblTotalBillableValue = 0.0;
-            Double dblTotalCharge = 0.0;
-            Double dblTotalSetNo = 0.0;
             Double dblServiceTax = 0.0;
             Double dblBillableValue = 0.0;
             Double dblServiceTaxRate = Convert.ToDouble(ConfigurationSettings.AppSettings["ServiceTax"]);
@@ -209,12 +209,14 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                         {
                             lblTotalQty.Text = (dblTotalBillableValue / Convert.ToDouble(strApplLAmt.Value)).ToString();
                         }
+                        dblTotalBillableValue = dblTotalCharge = dblTotalSetNo = 0.0;
+                        _blSeNo = false;
                     }
                 }
         }
         catch (SqlException Ex)
         {
-            _objUser.BlockUser(Session["userid"].ToString(), 4);
+            _objUser.BlockUser(Convert.ToString(Session["userid"]), 4);
             HttpContext.Current.Session.Clear();
             HttpContext.Current.Session.Abandon();
             FormsAuthentication.SignOut();
@@ -387,19 +389,19 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
 
                 }
 
-                if (Convert.ToDouble(strsrCase) == 0)
+                if (strsrCase == "")
                 {
                     ((Label)e.Row.FindControl("lblSoldQty")).Text = strsiCase;
                 }
-                if (Convert.ToDouble(strsrCase) > 0)
+                if (strsrCase != "")
                 {
                     ((Label)e.Row.FindControl("lblSoldQty")).Text = strsiCase + "/" + strsrCase + "/" + strsxCase;
-                    if (Convert.ToDouble(strsrCase) == Convert.ToDouble(strsxCase))
+                    if (strsrCase == strsxCase)
                     {
                         ((Label)e.Row.FindControl("lblSoldQty")).Text = strsiCase + "/" + strsrCase;
                     }
                 }
-                if (Convert.ToDouble(strsxCase) == 0)
+                if (strsxCase == "" || Convert.ToDouble(strsxCase) == 0)
                 {
                     ((Label)e.Row.FindControl("lblSoldQty")).Text = strsiCase + "/" + strsrCase;
                 }
