@@ -20,7 +20,6 @@ namespace ASP
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using UtilityManager;
     
     
     public partial class ipo_frmbidtransactionsummary_aspx : global::IPO_frmBidTransactionNew, System.Web.IHttpHandler {

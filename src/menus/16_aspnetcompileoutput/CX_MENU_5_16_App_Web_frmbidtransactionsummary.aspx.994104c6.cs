@@ -3,7 +3,6 @@ namespace ASP
     #line default
     #line hidden
     using FTWebControl;
-    using IPOBL;
     using System;
     using System.Web;
     using System.Web.SessionState;
@@ -18,7 +17,7 @@ namespace ASP
     ///ipo_frmbidtransactionsummary_aspx
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class ipo_frmbidtransactionsummary_aspx : global::IPO_frmBidTransactionNew, global::System.Web.IHttpHandler {
+    public partial class ipo_frmbidtransactionsummary_aspx : global::IPO_frmBidTransactionNew, global::System.Web.IHttpHandler {
         
         private static bool @__initialized;
         
