@@ -88,3 +88,129 @@ CREATE TABLE DBE_TRADINGOBLIGATION (
     FLD_PURCHASEAMOUNT    numeric(16,2),
     FLD_CHARGEAMOUNT      numeric(16,2)
 );
+
+-- Bid confirmation application (OdinWebCommon); amounts and prices in paise.
+CREATE TABLE IPO_CLIENTMASTER (
+    sClientId        varchar(20) NOT NULL,
+    sGroupId         varchar(20) NOT NULL,
+    sFirstName       varchar(60) NOT NULL,
+    sLastName        varchar(60) NOT NULL,
+    sPAN             varchar(10) NOT NULL,
+    sClientType      varchar(20) NOT NULL,
+    nIPOCategoryCode integer NOT NULL,
+    sUCC             varchar(20) NOT NULL,
+    sAddress1        varchar(200) NOT NULL,
+    sBeneficiaryId   varchar(16) NOT NULL,
+    sDPId            varchar(16) NOT NULL,
+    sBrokerCode      varchar(20) NOT NULL,
+    sSubBrokerCode   varchar(20) NOT NULL,
+    sCustodianCode   varchar(20) NOT NULL,
+    sManagerVersion  varchar(20) NOT NULL,
+    nOdinUser        integer NOT NULL,
+    nAdmin           integer NOT NULL,
+    PRIMARY KEY (sClientId, sGroupId)
+);
+
+CREATE TABLE IPO_MANUALCLIENT (
+    sClientId        varchar(20) PRIMARY KEY,
+    sPAN             varchar(10),
+    sBeneficiaryId   varchar(16),
+    sDPId            varchar(16),
+    sClientType      varchar(20),
+    nIPOCategoryCode integer,
+    sFirstName       varchar(60),
+    sBrokerCode      varchar(20),
+    sSubBrokerCode   varchar(20),
+    sAddress         varchar(200),
+    sCustodianCode   varchar(20),
+    dtUpdated        timestamp
+);
+
+CREATE TABLE IPO_MASTER (
+    sIPOCode         varchar(20) PRIMARY KEY,
+    sIPOName         varchar(100) NOT NULL,
+    nMarketLotQty    integer NOT NULL,
+    nMaxRetailAmount bigint NOT NULL
+);
+
+CREATE TABLE IPO_BIDTRANSACTION (
+    nApplicationNo    serial PRIMARY KEY,
+    sIPOCode          varchar(20) NOT NULL REFERENCES IPO_MASTER,
+    sClientId         varchar(20) NOT NULL,
+    sGroupId          varchar(20) NOT NULL,
+    nBidMode          integer NOT NULL,
+    nBidType          integer NOT NULL,
+    nTotalBids        integer NOT NULL,
+    nExchange         integer NOT NULL,
+    nQuantity1        integer NOT NULL,
+    nQuantity2        integer NOT NULL,
+    nQuantity3        integer NOT NULL,
+    nPrice1           integer NOT NULL,
+    nPrice2           integer NOT NULL,
+    nPrice3           integer NOT NULL,
+    nBidAmount        bigint NOT NULL,
+    nBestBidAmount    bigint NOT NULL,
+    nMarginAmount     bigint NOT NULL,
+    nPayableAmount    bigint NOT NULL,
+    nPaymentMode      integer NOT NULL,
+    sChequeNo         varchar(20),
+    dChequeDate       date,
+    sMICRCode         varchar(20),
+    sChequeBranch     varchar(20),
+    sASBABankName     varchar(60),
+    sASBALocationName varchar(60),
+    sASBABranchName   varchar(60),
+    sASBAAccountNo    varchar(30),
+    sBidStatus        varchar(10) NOT NULL,
+    sOfferType        varchar(4),
+    sRevision         varchar(4),
+    nChangeUCC        integer NOT NULL,
+    nEnteredByAdmin   integer NOT NULL,
+    sRemarks          varchar(200),
+    dtBidDate         timestamp NOT NULL
+);
+
+CREATE TABLE WA_BANKMASTER (
+    sBankId   varchar(20) PRIMARY KEY,
+    sBankName varchar(60) NOT NULL,
+    nActive   integer NOT NULL
+);
+
+CREATE TABLE MSG_MASTER (
+    sMsgCode  varchar(10) PRIMARY KEY,
+    sMsgValue varchar(300) NOT NULL
+);
+
+CREATE TABLE OM_CLIENTDEALER (
+    sClientId        varchar(20) NOT NULL,
+    sGroupId         varchar(20) NOT NULL,
+    sDealerCode      varchar(20) NOT NULL,
+    sGroupCode       varchar(20) NOT NULL,
+    nMarketSegmentId integer NOT NULL
+);
+
+-- Funds of a client in the OM database, in rupees.
+CREATE TABLE OM_CLIENTFUNDS (
+    sClientId      varchar(20) NOT NULL,
+    sGroupId       varchar(20) NOT NULL,
+    nCashBalance   numeric(16,2) NOT NULL,
+    nMarginUsed    numeric(16,2) NOT NULL,
+    nIPOAllocation numeric(16,2) NOT NULL,
+    nMFAllocation  numeric(16,2) NOT NULL,
+    PRIMARY KEY (sClientId, sGroupId)
+);
+
+-- Payment-gateway balances by product (1 trading, 2 mutual funds, 3 IPO), in paise.
+CREATE TABLE PG_TRADINGBALANCE (
+    sClientId    varchar(20) NOT NULL,
+    sGroupId     varchar(20) NOT NULL,
+    nProductCode integer NOT NULL,
+    nBalance     numeric(18,2) NOT NULL,
+    dtUpdated    timestamp NOT NULL,
+    PRIMARY KEY (sClientId, sGroupId, nProductCode)
+);
+
+CREATE TABLE PG_MANAGERPERIODICITY (
+    sManagerVersion varchar(20) PRIMARY KEY,
+    nPeriodicity    bigint NOT NULL
+);

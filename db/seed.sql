@@ -58,3 +58,44 @@ INSERT INTO DBE_TRADINGOBLIGATION VALUES
     ('VCH001' || to_char(localtimestamp, 'YYMMDD') || '04', '9700012', '2',  '10', 'CM_OBL_01.txt', 10000,  7000),
     ('VCH001' || to_char(localtimestamp, 'YYMMDD') || '05', '1000005', '2',  '10', 'CM_OBL_01.txt', 0,      3000),
     ('VCH001' || to_char(localtimestamp - interval '1 day', 'YYMMDD') || '01', '1000006', '2', '10', 'CM_OBL_01.txt', 100000, 9000);
+
+-- Bid confirmation application: clients of group G01 (C1001 an ODIN user on an integrated
+-- manager, C1002 a NonCustodian on a manager outside that list, A9001 an admin).
+INSERT INTO IPO_CLIENTMASTER VALUES
+    ('C1001', 'G01', 'Ravi', 'Kumar', 'ABCPK1234F', 'Individual', 1, 'UCC1001', '12 MG Road, Pune', '1204720000001001', 'IN300001', 'BRK01', 'SB01', 'CUST01', '10.2', 1, 0),
+    ('C1002', 'G01', 'Meera', 'Iyer', 'ABCPI5678G', 'Corporate', 99, 'UCC1002', '4 Park Street, Kolkata', '1204720000001002', 'IN300002', 'BRK01', 'SB02', 'CUST02', '9.5', 1, 0),
+    ('C1003', 'G01', 'Arun', 'Das', 'ABCPD4321H', 'Individual', 2, 'UCC1003', '7 Anna Salai, Chennai', '1204720000001003', 'IN300001', 'BRK01', '', '', '10.2', 0, 0),
+    ('A9001', 'G01', 'Branch', 'Admin', 'ABCPA0001A', 'Admin', 1, 'UCC9001', 'Head Office, Mumbai', '1204720000009001', 'IN300001', 'BRK01', '', '', '10.2', 0, 1);
+
+INSERT INTO IPO_MASTER VALUES
+    ('ALPHA', 'Alpha Infra Ltd', 50, 20000000),
+    ('BETA',  'Beta Foods Ltd',  10, 20000000);
+
+-- Application 501 awaits registration (PIR): an admin may modify it.
+INSERT INTO IPO_BIDTRANSACTION (nApplicationNo, sIPOCode, sClientId, sGroupId, nBidMode, nBidType, nTotalBids, nExchange, nQuantity1, nQuantity2, nQuantity3,
+        nPrice1, nPrice2, nPrice3, nBidAmount, nBestBidAmount, nMarginAmount, nPayableAmount, nPaymentMode, sBidStatus, sOfferType, sRevision, nChangeUCC, nEnteredByAdmin, dtBidDate) VALUES
+    (501, 'ALPHA', 'C1001', 'G01', 1, 2, 1, 1, 100, 0, 0, 10000, 0, 0, 1000000, 1000000, 1000000, 1000000, 3, 'PIR', '1', 'N', 0, 0, localtimestamp);
+ALTER SEQUENCE ipo_bidtransaction_napplicationno_seq RESTART WITH 1001;
+
+INSERT INTO WA_BANKMASTER VALUES
+    ('HDFC', 'HDFC Bank', 1),
+    ('SBI',  'State Bank of India', 1),
+    ('OLD',  'Old Bank', 0);
+
+INSERT INTO MSG_MASTER VALUES
+    ('IPO26', 'The bid amount is over the retail limit. Press Confirm again to bid all the same.'),
+    ('IPO27', 'Bid placed successfully. Application No. {0}'),
+    ('IPO28', 'Bid modified successfully. Application No. {0}'),
+    ('IPO29', 'Client details saved.'),
+    ('IPO30', 'Application No. {0} cannot be modified.');
+
+INSERT INTO OM_CLIENTDEALER VALUES
+    ('C1001', 'G01', 'D01', 'GRP01', 1),
+    ('C1002', 'G01', 'D01', 'GRP01', 1);
+
+INSERT INTO OM_CLIENTFUNDS VALUES
+    ('C1001', 'G01', 250000.00, 40000.00, 60000.00, 15000.00),
+    ('C1002', 'G01', 90000.00,  10000.00, 0,        0);
+
+INSERT INTO PG_MANAGERPERIODICITY VALUES
+    ('10.2', 2047);

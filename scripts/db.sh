@@ -25,7 +25,7 @@ start)
         -o "-c listen_addresses=127.0.0.1 -p $port -k $pgdir/sock" >/dev/null
     psql="psql -h 127.0.0.1 -p $port -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -d postgres -c "CREATE DATABASE ipo"
-    for f in stubs/sqlserver.sql db/schema.sql db/seed.sql; do
+    for f in stubs/sqlserver.sql stubs/procedures.sql db/schema.sql db/seed.sql; do
         $psql -d ipo -f "$root/$f"
     done
     ;;

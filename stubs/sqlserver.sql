@@ -19,3 +19,6 @@ $$;
 
 CREATE FUNCTION tsql_convert_varchar(anyelement, integer) RETURNS text
     LANGUAGE sql STABLE AS 'SELECT $1::text';
+
+CREATE FUNCTION scope_identity() RETURNS numeric
+    LANGUAGE sql VOLATILE AS 'SELECT lastval()::numeric';
