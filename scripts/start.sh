@@ -9,7 +9,7 @@ bash "$root/scripts/stop.sh"
 mkdir -p "$run/nginx"
 bash "$root/scripts/db.sh" start
 
-setsid fastcgi-mono-server4 /applications=/IPOSummary:"$root/IPOSummary/" \
+setsid fastcgi-mono-server4 /applications=/OdinWebCommon:"$root/OdinWebCommon/",/IPOSummary:"$root/IPOSummary/" \
     /socket=tcp:127.0.0.1:9110 >"$run/fastcgi.log" 2>&1 < /dev/null &
 echo $! >"$run/fastcgi.pid"
 
@@ -46,6 +46,11 @@ done
 [ "$code" = 200 ] || { echo "the web server did not answer; see $run/fastcgi.log" >&2; exit 1; }
 
 cat <<URLS
+Bid confirmation application (OdinWebCommon):
+  sign-in stand-in  $url/OdinWebCommon/StandInSignIn.axd?clientid=C1001&groupid=G01
+  bid entry         $url/OdinWebCommon/IPO/frmBidTransactionNew.aspx?OfferType=1
+  bid confirmation  $url/OdinWebCommon/IPO/frmBidTransactionSummary.aspx?Revision=N&OfferType=1
+  status            $url/OdinWebCommon/IPO/frmTransactionStatus.aspx
 Summary application:
   sign-in stand-in  $url/IPOSummary/StandInSignIn.axd?userid=U1001&flg=101
   summary page      $url/IPOSummary/IPO/frmBidTransactionSummary.aspx?flg=101
