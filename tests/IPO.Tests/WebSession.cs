@@ -28,9 +28,35 @@ namespace IPO.Tests
             return Send(new HttpRequestMessage(HttpMethod.Get, BaseUrl + strPath));
         }
 
-        public WebSession Post(string strPath, IDictionary<string, string> dicFields)
+        // Posts the page's form as a browser would: its fields as they stand, changed by the
+        // name/value pairs given (a button's name and text among them).
+        public WebSession Submit(params string[] arrChanges)
         {
-            return Send(new HttpRequestMessage(HttpMethod.Post, BaseUrl + strPath) { Content = new FormUrlEncodedContent(dicFields) });
+            Dictionary<string, string> dicFields = new Dictionary<string, string>();
+            foreach (Match objInput in Regex.Matches(Html, "<input[^>]*>"))
+            {
+                string strType = Attribute(objInput.Value, "type");
+                if (strType != "submit" && strType != "button" && Attribute(objInput.Value, "name") != "")
+                {
+                    dicFields[Attribute(objInput.Value, "name")] = Attribute(objInput.Value, "value");
+                }
+            }
+            foreach (Match objSelect in Regex.Matches(Html, "<select name=\"([^\"]*)\".*?</select>", RegexOptions.Singleline))
+            {
+                Match objOption = Regex.Match(objSelect.Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                dicFields[objSelect.Groups[1].Value] = objOption.Success ? objOption.Groups[1].Value : Regex.Match(objSelect.Value, "<option value=\"([^\"]*)\"").Groups[1].Value;
+            }
+            for (int i = 0; i < arrChanges.Length; i += 2)
+            {
+                dicFields[arrChanges[i]] = arrChanges[i + 1];
+            }
+            string strAction = Attribute(Regex.Match(Html, "<form[^>]*>").Value, "action");
+            return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(new Uri(BaseUrl + Url), strAction)) { Content = new FormUrlEncodedContent(dicFields) });
+        }
+
+        private static string Attribute(string strTag, string strName)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(strTag, "\\b" + strName + "=\"([^\"]*)\"").Groups[1].Value);
         }
 
         private WebSession Send(HttpRequestMessage objRequest)
