@@ -100,4 +100,22 @@ namespace GenericDBManipulation
             return objCommand;
         }
     }
+
+    // One query's table, closing the connection; a database error raises DataException.
+    internal static class DataQuery
+    {
+        internal static DataTable Table(string strConString, string strQry)
+        {
+            int iIsSQLError = 0;
+            string strSQLErrorMsg = "";
+            DataFetcher objDataFetcher = new DataFetcher(strConString);
+            DataTable dtResult = (DataTable)objDataFetcher.ExecuteTable(strQry, ref iIsSQLError, ref strSQLErrorMsg, 0);
+            objDataFetcher.CloseConnection();
+            if (iIsSQLError != 0)
+            {
+                throw new DataException(strSQLErrorMsg);
+            }
+            return dtResult;
+        }
+    }
 }

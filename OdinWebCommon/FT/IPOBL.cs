@@ -21,7 +21,7 @@ namespace FT.IPOBL
         {
             GenericResponse objResponse = new GenericResponse();
             objResponse.ResponseDataset = new DataSet();
-            objResponse.ResponseDataset.Tables.Add(IPO.Query(strConString, "SELECT sBankId, sBankName FROM WA_BANKMASTER WHERE nActive = 1 ORDER BY sBankName"));
+            objResponse.ResponseDataset.Tables.Add(DataQuery.Table(strConString, "SELECT sBankId, sBankName FROM WA_BANKMASTER WHERE nActive = 1 ORDER BY sBankName"));
             objResponse.ResponseStatus = true;
             return objResponse;
         }
@@ -45,24 +45,10 @@ namespace FT.IPOBL
 
         public void GetIPOCommonDetails(string strIPOCode)
         {
-            DataTable dtIPO = Query(_strConString, "SELECT sIPOName, nMarketLotQty, nMaxRetailAmount FROM IPO_MASTER WHERE sIPOCode = " + UserDetails.Quote(strIPOCode));
+            DataTable dtIPO = DataQuery.Table(_strConString, "SELECT sIPOName, nMarketLotQty, nMaxRetailAmount FROM IPO_MASTER WHERE sIPOCode = " + UserDetails.Quote(strIPOCode));
             IPOName = Convert.ToString(dtIPO.Rows[0]["sIPOName"]);
             MarketLotQty = Convert.ToInt32(dtIPO.Rows[0]["nMarketLotQty"]);
             MaxRetailAmount = Convert.ToInt64(dtIPO.Rows[0]["nMaxRetailAmount"]);
-        }
-
-        internal static DataTable Query(string strConString, string strQry)
-        {
-            int iIsSQLError = 0;
-            string strSQLErrorMsg = "";
-            DataFetcher objDataFetcher = new DataFetcher(strConString);
-            DataTable dtResult = (DataTable)objDataFetcher.ExecuteTable(strQry, ref iIsSQLError, ref strSQLErrorMsg, 0);
-            objDataFetcher.CloseConnection();
-            if (iIsSQLError != 0)
-            {
-                throw new DataException(strSQLErrorMsg);
-            }
-            return dtResult;
         }
     }
 
@@ -116,7 +102,7 @@ namespace FT.IPOBL
         // The status of a saved bid, for a bid that modifies it.
         public string GetBidStatus(long lngApplicationNo)
         {
-            DataTable dtBid = IPO.Query(_strConString, "SELECT sBidStatus FROM IPO_BIDTRANSACTION WHERE nApplicationNo = " + lngApplicationNo);
+            DataTable dtBid = DataQuery.Table(_strConString, "SELECT sBidStatus FROM IPO_BIDTRANSACTION WHERE nApplicationNo = " + lngApplicationNo);
             return dtBid.Rows.Count > 0 ? Convert.ToString(dtBid.Rows[0]["sBidStatus"]) : "";
         }
 

@@ -120,15 +120,11 @@ namespace FT.UserBL
     {
         internal static DataRow Load(string strConString, string strClientId, string strGroupId)
         {
-            int iIsSQLError = 0;
-            string strSQLErrorMsg = "";
-            DataFetcher objDataFetcher = new DataFetcher(strConString);
-            DataTable dtUser = (DataTable)objDataFetcher.ExecuteTable("SELECT * FROM IPO_CLIENTMASTER WHERE sClientId = " + UserDetails.Quote(strClientId)
-                                                                     + " AND sGroupId = " + UserDetails.Quote(strGroupId), ref iIsSQLError, ref strSQLErrorMsg, 0);
-            objDataFetcher.CloseConnection();
-            if (iIsSQLError != 0 || dtUser.Rows.Count == 0)
+            DataTable dtUser = DataQuery.Table(strConString, "SELECT * FROM IPO_CLIENTMASTER WHERE sClientId = " + UserDetails.Quote(strClientId)
+                                                             + " AND sGroupId = " + UserDetails.Quote(strGroupId));
+            if (dtUser.Rows.Count == 0)
             {
-                throw new ArgumentException("No client " + strClientId + " in group " + strGroupId + ". " + strSQLErrorMsg);
+                throw new ArgumentException("No client " + strClientId + " in group " + strGroupId);
             }
             return dtUser.Rows[0];
         }
@@ -153,15 +149,15 @@ namespace FT.UserBL
     {
         public static DataTable GetSegmentForMarginReport(string strOMConString, string strUserId, string strGroupId)
         {
-            return (DataTable)Query(strOMConString, "SELECT nMarketSegmentId FROM OM_CLIENTDEALER WHERE sClientId = " + UserDetails.Quote(strUserId)
-                                                    + " AND sGroupId = " + UserDetails.Quote(strGroupId));
+            return DataQuery.Table(strOMConString, "SELECT nMarketSegmentId FROM OM_CLIENTDEALER WHERE sClientId = " + UserDetails.Quote(strUserId)
+                                                   + " AND sGroupId = " + UserDetails.Quote(strGroupId));
         }
 
         public static DataSet GetGroupCode(string strClientId, string strGroupId, string strOMConString)
         {
             DataSet dsGroup = new DataSet();
-            dsGroup.Tables.Add(Query(strOMConString, "SELECT sDealerCode, sGroupCode FROM OM_CLIENTDEALER WHERE sClientId = " + UserDetails.Quote(strClientId)
-                                                     + " AND sGroupId = " + UserDetails.Quote(strGroupId)));
+            dsGroup.Tables.Add(DataQuery.Table(strOMConString, "SELECT sDealerCode, sGroupCode FROM OM_CLIENTDEALER WHERE sClientId = " + UserDetails.Quote(strClientId)
+                                                               + " AND sGroupId = " + UserDetails.Quote(strGroupId)));
             return dsGroup;
         }
 
@@ -178,16 +174,6 @@ namespace FT.UserBL
         {
             string strMessage = String.Join("|", "FUNDS", strClientId, strGroupId, strDealerCode, strGroupCode, strManagerVersion, intRequestCode.ToString());
             return RMSMessageQueue.Send(strOMConString, strRMSMsmqpath, strMessage) ? "Y" : "N";
-        }
-
-        private static DataTable Query(string strConString, string strQry)
-        {
-            int iIsSQLError = 0;
-            string strSQLErrorMsg = "";
-            DataFetcher objDataFetcher = new DataFetcher(strConString);
-            DataTable dtResult = (DataTable)objDataFetcher.ExecuteTable(strQry, ref iIsSQLError, ref strSQLErrorMsg, 0);
-            objDataFetcher.CloseConnection();
-            return dtResult;
         }
     }
 }
