@@ -1,10 +1,13 @@
 #!/usr/bin/env bash
-# start.sh: the database, both applications in one fastcgi-mono-server4 and nginx in front,
-# all on 127.0.0.1; prints the URL of each page and sign-in stand-in. stop.sh ends them.
+# start.sh: builds, then starts the database, both applications in one fastcgi-mono-server4
+# and nginx in front, all on 127.0.0.1; prints the URL of each page and sign-in stand-in.
+# stop.sh ends them.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/.run
 url=http://127.0.0.1:8090
+mkdir -p "$run"
+dotnet build "$root/IPO.slnx" >"$run/build.log" 2>&1 || { cat "$run/build.log"; exit 1; }
 bash "$root/scripts/stop.sh"
 mkdir -p "$run/nginx"
 bash "$root/scripts/db.sh" start
