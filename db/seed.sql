@@ -20,7 +20,8 @@ INSERT INTO IPO_APPLNMAST VALUES
     ('104', 'IPO1003', '1204720000000002', 'U1002'),
     ('105', 'IPO1004', '1204720000000001', 'U1001'),
     ('106', 'IPO1005', '1204720000000001', 'U1001'),
-    ('107', 'IPO1006', '1204720000000001', 'U1001');
+    ('107', 'IPO1006', '1204720000000001', 'U1001'),
+    ('108', 'IPO1007', '1204720000000001', 'U1001');
 
 -- Status I holds the bid price in IAD_AMOUNT; the later statuses hold the amount of the bid.
 INSERT INTO IPO_APPLNDET (IAD_APPLICATIONID, IAD_APPLICATIONNO, IAD_COMPID, IAD_ROWID, IAD_DP_ID, IAD_CDSLDPID,
@@ -31,7 +32,8 @@ INSERT INTO IPO_APPLNDET (IAD_APPLICATIONID, IAD_APPLICATIONNO, IAD_COMPID, IAD_
     ('104', 'IPO1003', 'C002', 2, 'IN300002', '12047200', '1204720000000002', 1, 2100.00,   200,  'X', '',     localtimestamp, 4, NULL),
     ('105', 'IPO1004', 'C001', 1, 'IN300001', '12047200', '1204720000000001', 1, 50000.00,  500,  'T', '',     localtimestamp, 5, NULL),
     ('106', 'IPO1005', 'C001', 1, 'IN300001', '12047200', '1204720000000001', 1, 5000.00,   50,   'R', '',     localtimestamp, 6, NULL),
-    ('107', 'IPO1006', 'C002', 2, 'IN300001', '12047200', '1204720000000001', 1, 10.50,     3,    'I', '',     localtimestamp, 7, NULL);
+    ('107', 'IPO1006', 'C002', 2, 'IN300001', '12047200', '1204720000000001', 1, 10.50,     3,    'I', '',     localtimestamp, 7, NULL),
+    ('108', 'IPO1007', 'C001', 1, 'IN300001', '12047200', '1204720000000001', 1, 2000000.00, 20000, 'C', '',    localtimestamp, 8, NULL);
 
 INSERT INTO BM_BRANCHMASTER VALUES
     ('IN300001', '12047200', 'DP01', 'Fort Mumbai'),
@@ -48,7 +50,8 @@ INSERT INTO IPO_BIDDETAILS VALUES
     ('104', 1, 'IN300002', 200,  0),
     ('105', 1, 'IN300001', 500,  0),
     ('106', 1, 'IN300001', 50,   0),
-    ('107', 1, 'IN300001', 3,    0);
+    ('107', 1, 'IN300001', 3,    0),
+    ('108', 1, 'IN300001', 20000, 0);
 
 -- Today's obligation is 20000 in charges; the other rows fall outside its filter.
 INSERT INTO DBE_TRADINGOBLIGATION VALUES

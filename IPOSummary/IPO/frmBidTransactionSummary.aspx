@@ -13,11 +13,11 @@
         </table>
         <asp:Image ID="imgPrintUPI" runat="server" AlternateText="Print UPI" ImageUrl="data:image/gif;base64,R0lGODlhAQABAAAAACw=" />
         <asp:HiddenField ID="hdnTStatus" runat="server" />
-        <asp:HiddenField ID="strApplLotStatus" runat="server" Value="0" />
-        <asp:HiddenField ID="strApplPAmt" runat="server" Value="0" />
-        <asp:HiddenField ID="strApplLAmt" runat="server" Value="0" />
-        <asp:HiddenField ID="strMinLot" runat="server" Value="0" />
-        <asp:HiddenField ID="strMinQty" runat="server" Value="0" />
+        <asp:HiddenField ID="strApplLotStatus" runat="server" />
+        <asp:HiddenField ID="strApplPAmt" runat="server" />
+        <asp:HiddenField ID="strApplLAmt" runat="server" />
+        <asp:HiddenField ID="strMinLot" runat="server" />
+        <asp:HiddenField ID="strMinQty" runat="server" />
         <asp:GridView ID="gvApplicationList" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnRowDataBound="gvApplicationList_RowDataBound">
             <Columns>
                 <asp:TemplateField HeaderText="Company">

@@ -196,8 +196,8 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                     {
                         lblTotalBillableValue.Text = dblTotalBillableValue.ToString();
                         lblTotalCharge.Text = dblTotalCharge.ToString();
-                        lblTotalServiceTax.Text = Convert.ToString(dblTotalBillableValue * (dblServiceTaxRate / 100));
-                        lblTotalTax.Text = Convert.ToString(dblTotalBillableValue * (dblServiceTaxRate / 100));
+                        lblTotalServiceTax.Text = Convert.ToString((dblTotalBillableValue + dblTotalCharge + dblTotalSetNo) * (dblServiceTaxRate / 100));
+                        lblTotalTax.Text = Convert.ToString((dblTotalBillableValue + dblTotalCharge + dblTotalSetNo) * (dblServiceTaxRate / 100));
                         lblExchangeTotalSeNo.Text = Convert.ToString(dblTotalSetNo);
                         lblTotalAmount.Text = Convert.ToDouble(Convert.ToDouble(lblTotalBillableValue.Text) + Convert.ToDouble(lblTotalCharge.Text) + Convert.ToDouble(lblTotalServiceTax.Text) + Convert.ToDouble(lblExchangeTotalSeNo.Text)).ToString();
                         dblApplPamt = Convert.ToDouble(lblTotalAmount.Text) - dblTotalBillableValue;
@@ -497,8 +497,6 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
 
                 DataSet dsTransNew = _objIPO.RetrunDataSet(strQry.ToString(), "##TempBidTransaction" + strApplBidId.ToString().Trim() + System.DateTime.Now.ToString("fff"));
 
-                gvApplicationList.DataSource = dsTransNew.Tables[0];
-                gvApplicationList.DataBind();
                 tdAppNo.InnerHtml = (dsTransNew.Tables[0]).Rows[0]["IAN_APPLICATIONNO"].ToString();
                 tdClientBenAcNo.InnerHtml = (dsTransNew.Tables[0]).Rows[0]["IAN_BENACCNO"].ToString();
 
@@ -546,6 +544,9 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
 
                 strMinLot.Value = Convert.ToString(((dsTransNew.Tables[0]).Rows[0]["RM_LOT"]));
                 strMinQty.Value = Convert.ToString((dblMaxApplValue / Convert.ToDouble(strApplPAmt.Value) / Convert.ToDouble(strMinLot.Value)));
+
+                gvApplicationList.DataSource = dsTransNew.Tables[0];
+                gvApplicationList.DataBind();
             }
             else
             {
@@ -626,11 +627,11 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
 
             if ((dsTrans.Tables[0]).Rows.Count > 0)
             {
-                if (Convert.ToInt32(strAmt) <= 100000)
+                if (Convert.ToDouble(strAmt) <= 100000)
                 {
                     strSettAmt = "0";
                 }
-                else if (Convert.ToInt32(strAmt) <= 500000)
+                else if (Convert.ToDouble(strAmt) <= 500000)
                 {
                     if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325)) <= 500)
                     {
@@ -641,11 +642,11 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                         strSettAmt = "500";
                     }
                 }
-                else if (Convert.ToInt32(strAmt) > 500000)
+                else if (Convert.ToDouble(strAmt) > 500000)
                 {
                     if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325)) >= 500)
                     {
-                        strSettAmt = Convert.ToString(500 - Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()));
+                        strSettAmt = Convert.ToString(500 - (Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) * 0.000325));
                         if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325))
                             - Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) * 0.000325))) == 500)
                         {

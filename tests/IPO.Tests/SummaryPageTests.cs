@@ -33,7 +33,8 @@ namespace IPO.Tests
                 Assert.Equal(new[] { "36012.87" }, objPage.Texts("lblServiceTax"));
                 Assert.Equal("236084.37", objPage.Text("dblTotalPayable"));
                 Assert.Equal("200000", objPage.Text("lblTotalBillableValue"));
-                Assert.Equal("236071.5", objPage.Text("lblTotalAmount"));
+                Assert.Equal("36012.87", objPage.Text("lblTotalServiceTax"));
+                Assert.Equal("236084.37", objPage.Text("lblTotalAmount"));
             }
         }
 
@@ -85,13 +86,21 @@ namespace IPO.Tests
         {
             string strLog = WebSession.RepoPath("IPOSummary/App_Data/Log.txt");
             File.Delete(strLog);
-            // Application 107 bills 3 x 10.50: the settlement slabs take a whole amount.
-            using (WebSession objPage = SignIn("U1001", "107"))
+            // Application 104 with no price in its range: its number of shares cannot be counted.
+            WebSession.Scalar("UPDATE IPO_RANGEMASTER SET RM_FIRSTIPOPRICE = 0 WHERE RM_ROWID = 2");
+            try
             {
-                Assert.Equal("/IPOSummary/frmSessionExpire.aspx", objPage.Url);
-                Assert.Contains("Desc :Input string was not in a correct format.", File.ReadAllText(strLog));
-                objPage.Get("/IPOSummary/IPO/frmBidTransactionSummary.aspx?flg=107");
-                Assert.Contains("Desc :Object reference not set to an instance of an object", File.ReadAllText(strLog));
+                using (WebSession objPage = SignIn("U1002", "104"))
+                {
+                    Assert.Equal("/IPOSummary/frmSessionExpire.aspx", objPage.Url);
+                    Assert.Contains("Desc :Value was either too large or too small for an Int32.", File.ReadAllText(strLog));
+                    objPage.Get("/IPOSummary/IPO/frmBidTransactionSummary.aspx?flg=104");
+                    Assert.Contains("Desc :Object reference not set to an instance of an object", File.ReadAllText(strLog));
+                }
+            }
+            finally
+            {
+                WebSession.Scalar("UPDATE IPO_RANGEMASTER SET RM_FIRSTIPOPRICE = 10.50 WHERE RM_ROWID = 2");
             }
         }
 
@@ -115,9 +124,10 @@ namespace IPO.Tests
         }
 
         [Theory]
-        [InlineData("U1001", "101", "0")]      // up to 100000: none
+        [InlineData("U1001", "107", "0")]      // up to 100000: none (3 x 10.50, not a whole amount)
         [InlineData("U1001", "102", "71.5")]   // up to 500000: (20000 + 200000) x 0.0325%
         [InlineData("U1002", "103", "227.5")]  // over 500000: 700000 x 0.0325%, charged on the first row only
+        [InlineData("U1001", "108", "493.5")]  // over the 500 cap: 500 less the 20000 x 0.0325% charged today
         public void SettlementCharge_FollowsSlabs(string strUserId, string strApplicationId, string strFirstRow)
         {
             using (WebSession objPage = SignIn(strUserId, strApplicationId))
@@ -139,8 +149,9 @@ namespace IPO.Tests
                 Assert.Equal(new[] { "18", "18" }, objPage.Texts("lblServiceTaxPercentage"));
                 Assert.Equal(new[] { "100.00", "10.50" }, objPage.Texts("lblAmount"));
                 Assert.Equal("702100", objPage.Text("lblTotalBillableValue"));
-                Assert.Equal("126378", objPage.Text("lblTotalServiceTax"));
-                Assert.Equal("828705.5", objPage.Text("lblTotalAmount"));
+                Assert.Equal("126418.95", objPage.Text("lblTotalServiceTax"));
+                Assert.Equal("126418.95", objPage.Text("lblTotalTax"));
+                Assert.Equal("828746.45", objPage.Text("lblTotalAmount"));
                 Assert.Equal("1.003", objPage.Text("lblTotalQty"));
             }
         }
