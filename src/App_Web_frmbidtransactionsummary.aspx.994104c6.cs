@@ -509,12 +509,9 @@ public class IPO_frmBidTransactionNew : FT.BasePage
 
         try
         {
-            if (GenericConfigManager.MANAGER_VERSION_INTEGRATED_10X_LIST.ContainsKey(objUsr.ManagerVersion))
+            if (ConfigManager.INTEGRATED_MANAGER_B2 == "ON")
             {
-                if (ConfigManager.INTEGRATED_MANAGER_B2 == "ON")
-                {
-                    blnIntegratedManager = true;
-                }
+                blnIntegratedManager = true;
             }
         }
         catch (Exception ex)

@@ -42,6 +42,6 @@ CREATE FUNCTION stp_PGUpdateTradingBalance(nProductCode integer, sClientId varch
 $$;
 
 CREATE FUNCTION stp_GetAllExchangeCombinedPeriodicity(sManagerVersion varchar)
-    RETURNS bigint LANGUAGE sql STABLE AS $$
+    RETURNS SETOF bigint LANGUAGE sql STABLE AS $$
     SELECT nPeriodicity FROM PG_MANAGERPERIODICITY WHERE sManagerVersion = $1
 $$;

@@ -223,13 +223,25 @@ namespace IPO.Tests
             }
         }
 
-        [Theory]
-        [InlineData("C1002")]  // manager version 9.5, outside the integrated list
-        [InlineData("C1003")]  // not an ODIN user
-        public void GatewayConfirm_WithoutIntegratedOdinManager_RequestsNoFunds(string strClientId)
+        [Fact]
+        public void GatewayConfirm_ByManagerOutsideIntegratedList_AllocatesFundsFromClientFundsView()
         {
             WebSession.Scalar("DELETE FROM RMS_REQUESTS; DELETE FROM PG_TRADINGBALANCE");
-            using (WebSession objPage = EnterBid("A9001", "txtClientId", strClientId, "ddlPaymentMode", "1"))
+            using (WebSession objPage = EnterBid("A9001", "txtClientId", "C1002", "ddlPaymentMode", "1"))
+            {
+                ConfirmedApplicationNo(objPage.Submit("btnConfirm", "Confirm"));
+                Assert.Equal("FUNDS|C1002|G01|||9.5|7", WebSession.Scalar("SELECT string_agg(sMessage, ';') FROM RMS_REQUESTS"));
+                // Funds of C1002: cash 90000, margin 10000, nothing allocated to IPO or mutual funds.
+                Assert.Equal("1:8000000.00;2:0.00;3:0.00", WebSession.Scalar(
+                    "SELECT string_agg(nProductCode::text + ':' + nBalance::text, ';' ORDER BY nProductCode) FROM PG_TRADINGBALANCE WHERE sClientId = 'C1002'"));
+            }
+        }
+
+        [Fact]
+        public void GatewayConfirm_ForClientNotOnOdin_RequestsNoFunds()
+        {
+            WebSession.Scalar("DELETE FROM RMS_REQUESTS; DELETE FROM PG_TRADINGBALANCE");
+            using (WebSession objPage = EnterBid("A9001", "txtClientId", "C1003", "ddlPaymentMode", "1"))
             {
                 ConfirmedApplicationNo(objPage.Submit("btnConfirm", "Confirm"));
                 Assert.Equal(0L, WebSession.Scalar("SELECT count(*) FROM RMS_REQUESTS"));
