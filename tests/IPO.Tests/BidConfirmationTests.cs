@@ -38,6 +38,14 @@ namespace IPO.Tests
             return WebSession.Scalar("SELECT " + strColumns + " FROM IPO_BIDTRANSACTION WHERE nApplicationNo = " + lngApplicationNo);
         }
 
+        // The RMS requests recorded and the balances of the client, product by product.
+        private static string[] RequestsAndBalances(string strClientId)
+        {
+            return new[] { Convert.ToString(WebSession.Scalar("SELECT string_agg(sMessage, ';') FROM RMS_REQUESTS")),
+                Convert.ToString(WebSession.Scalar("SELECT string_agg(nProductCode::text + ':' + nBalance::text, ';' ORDER BY nProductCode)"
+                    + " FROM PG_TRADINGBALANCE WHERE sClientId = '" + strClientId + "'")) };
+        }
+
         #region Jobs
 
         [Fact]
@@ -119,10 +127,8 @@ namespace IPO.Tests
             {
                 Assert.Equal("Payment Gateway", objPage.Text("lblPaymentMode"));
                 ConfirmedApplicationNo(objPage.Submit("btnConfirm", "Confirm"));
-                Assert.Equal("MARGINREPORT|C1001|G01|D01|GRP01|10.2|2|7|1", WebSession.Scalar("SELECT string_agg(sMessage, ';') FROM RMS_REQUESTS"));
                 // Funds of C1001: cash 250000, margin 40000, IPO 60000, mutual funds 15000 (rupees).
-                Assert.Equal("1:13500000.00;2:1500000.00;3:6000000.00", WebSession.Scalar(
-                    "SELECT string_agg(nProductCode::text + ':' + nBalance::text, ';' ORDER BY nProductCode) FROM PG_TRADINGBALANCE WHERE sClientId = 'C1001'"));
+                Assert.Equal(new[] { "MARGINREPORT|C1001|G01|D01|GRP01|10.2|2|7|1", "1:13500000.00;2:1500000.00;3:6000000.00" }, RequestsAndBalances("C1001"));
             }
         }
 
@@ -230,10 +236,8 @@ namespace IPO.Tests
             using (WebSession objPage = EnterBid("A9001", "txtClientId", "C1002", "ddlPaymentMode", "1"))
             {
                 ConfirmedApplicationNo(objPage.Submit("btnConfirm", "Confirm"));
-                Assert.Equal("FUNDS|C1002|G01|||9.5|7", WebSession.Scalar("SELECT string_agg(sMessage, ';') FROM RMS_REQUESTS"));
                 // Funds of C1002: cash 90000, margin 10000, nothing allocated to IPO or mutual funds.
-                Assert.Equal("1:8000000.00;2:0.00;3:0.00", WebSession.Scalar(
-                    "SELECT string_agg(nProductCode::text + ':' + nBalance::text, ';' ORDER BY nProductCode) FROM PG_TRADINGBALANCE WHERE sClientId = 'C1002'"));
+                Assert.Equal(new[] { "FUNDS|C1002|G01|||9.5|7", "1:8000000.00;2:0.00;3:0.00" }, RequestsAndBalances("C1002"));
             }
         }
 
