@@ -19,8 +19,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral19() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -54,8 +53,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblIPOName() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -90,8 +88,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral26() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -125,8 +122,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblDPIdData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -161,8 +157,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral27() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -196,8 +191,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblBeneficiaryIdData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -232,8 +226,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLabel __BuildControllblUCC() {
             FTWebControl.FTWebLabel @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else  {
@@ -269,8 +262,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblUCCVal() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -306,8 +298,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLabel __BuildControllblExchange() {
             FTWebControl.FTWebLabel @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else  {
@@ -343,8 +334,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblExchangeVal() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -393,8 +383,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral20() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -428,8 +417,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlImage __BuildControlimglink() {
             System.Web.UI.HtmlControls.HtmlImage @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.HtmlControls.HtmlImage)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlImage))));
             }
             else  {
@@ -464,9 +452,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA1() {
             System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.HtmlControls.HtmlAnchor)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlAnchor))));
             }
 
@@ -531,8 +517,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral21() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -566,8 +551,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblCategoryData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -602,8 +586,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral22() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -637,8 +620,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblTypeData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -673,8 +655,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral24() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -708,8 +689,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblMemberIdData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
@@ -744,8 +724,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral25() {
             FTWebControl.FTWebLiteral @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else  {
@@ -779,8 +758,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblClientIdData() {
             System.Web.UI.WebControls.Label @__ctrl;
-            global::System.IServiceProvider theHttpRuntime = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (theHttpRuntime != null) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else  {
