@@ -1,6 +1,6 @@
 namespace ASP {
     /// <summary>
-    ///ipo_frmbidtransactionsummary_aspx 的类
+    ///ipo_frmbidtransactionsummary_aspx
     ///</summary>
     public partial class ipo_frmbidtransactionsummary_aspx : global::IPO_frmBidTransactionNew, System.Web.IHttpHandler {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
