@@ -96,7 +96,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
         {
             StringBuilder strResult = new StringBuilder();
             GridView gvApplicationList = (GridView)sender;
-            Decimal dblCharge;
+            Decimal dCharge;
             Int32 intNoOfShares;
             Double dblServiceTax = 0.0;
             Double dblBillableValue = 0.0;
@@ -132,22 +132,22 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                     FillTransactionDetails(((HiddenField)e.Row.FindControl("hdnApplId")).Value,
                          e.Row.RowIndex, (GridView)e.Row.FindControl("gvTransactionDetails"), intNoOfShares);
 
-                    dblCharge = Convert.ToDecimal(hdnBrRate.Value);
+                    dCharge = Convert.ToDecimal(hdnBrRate.Value);
                     dblBillableValue = intNoOfShares * Convert.ToDouble(lblAmount.Text);
                     dblTotalBillableValue += dblBillableValue;
                     lblBillableValue.Text = dblBillableValue.ToString();
-                    lblCharge.Text = dblCharge.ToString();
-                    dblTotalCharge += Convert.ToDouble(dblCharge);
+                    lblCharge.Text = dCharge.ToString();
+                    dblTotalCharge += Convert.ToDouble(dCharge);
                     lblSeNo.Text = FillSeNoAmount(dblBillableValue.ToString());
                     if (Convert.ToDouble(lblSeNo.Text) > 0 && _blSeNo != true)
                     {
                         _blSeNo = true;
                         dblTotalSetNo = Convert.ToDouble(lblSeNo.Text);
                     }
-                    lblServiceTax.Text = Convert.ToDouble((Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dblCharge)) * (dblServiceTaxRate / 100)).ToString();
+                    lblServiceTax.Text = ((Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dCharge)) * (dblServiceTaxRate / 100)).ToString();
                     lblServiceTaxPercentage.Text = Convert.ToString(dblServiceTaxRate);
                     lblTax.Text = lblServiceTax.Text;
-                    dblTotalPayable.Text = Convert.ToString(Convert.ToDouble(lblServiceTax.Text) + Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dblCharge));
+                    dblTotalPayable.Text = Convert.ToString(Convert.ToDouble(lblServiceTax.Text) + Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dCharge));
 
                     dblServiceTax = Convert.ToDouble(lblServiceTax.Text);
                 }
@@ -165,22 +165,22 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                     intNoOfShares = Convert.ToInt32(Convert.ToDouble(lblAmount.Text) / Convert.ToDouble(lblAmt.Text));
                     FillTransactionDetails(((HiddenField)e.Row.FindControl("hdnApplId")).Value, e.Row.RowIndex, (GridView)e.Row.FindControl("gvTransactionDetails"), intNoOfShares);
 
-                    dblCharge = Convert.ToDecimal(hdnBrRate.Value);
+                    dCharge = Convert.ToDecimal(hdnBrRate.Value);
                     dblBillableValue = intNoOfShares * Convert.ToDouble(lblAmt.Text);
                     dblTotalBillableValue += dblBillableValue;
                     lblBillableValue.Text = dblBillableValue.ToString();
-                    lblCharge.Text = dblCharge.ToString();
-                    dblTotalCharge += Convert.ToDouble(dblCharge);
+                    lblCharge.Text = dCharge.ToString();
+                    dblTotalCharge += Convert.ToDouble(dCharge);
                     lblSeNo.Text = FillSeNoAmount(dblBillableValue.ToString());
                     if (Convert.ToDouble(lblSeNo.Text) > 0 && _blSeNo != true)
                     {
                         _blSeNo = true;
                         dblTotalSetNo = Convert.ToDouble(lblSeNo.Text);
                     }
-                    lblServiceTax.Text = Convert.ToDouble((Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dblCharge)) * (dblServiceTaxRate / 100)).ToString();
+                    lblServiceTax.Text = ((Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dCharge)) * (dblServiceTaxRate / 100)).ToString();
                     lblServiceTaxPercentage.Text = Convert.ToString(dblServiceTaxRate);
                     lblTax.Text = lblServiceTax.Text;
-                    dblTotalPayable.Text = Convert.ToString(Convert.ToDouble(lblServiceTax.Text) + Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dblCharge));
+                    dblTotalPayable.Text = Convert.ToString(Convert.ToDouble(lblServiceTax.Text) + Convert.ToDouble(lblSeNo.Text) + dblBillableValue + Convert.ToDouble(dCharge));
 
                     dblServiceTax = Convert.ToDouble(lblServiceTax.Text);
 
@@ -199,7 +199,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                         lblTotalServiceTax.Text = Convert.ToString((dblTotalBillableValue + dblTotalCharge + dblTotalSetNo) * (dblServiceTaxRate / 100));
                         lblTotalTax.Text = Convert.ToString((dblTotalBillableValue + dblTotalCharge + dblTotalSetNo) * (dblServiceTaxRate / 100));
                         lblExchangeTotalSeNo.Text = Convert.ToString(dblTotalSetNo);
-                        lblTotalAmount.Text = Convert.ToDouble(Convert.ToDouble(lblTotalBillableValue.Text) + Convert.ToDouble(lblTotalCharge.Text) + Convert.ToDouble(lblTotalServiceTax.Text) + Convert.ToDouble(lblExchangeTotalSeNo.Text)).ToString();
+                        lblTotalAmount.Text = (Convert.ToDouble(lblTotalBillableValue.Text) + Convert.ToDouble(lblTotalCharge.Text) + Convert.ToDouble(lblTotalServiceTax.Text) + Convert.ToDouble(lblExchangeTotalSeNo.Text)).ToString();
                         dblApplPamt = Convert.ToDouble(lblTotalAmount.Text) - dblTotalBillableValue;
                         if (imgPrintUPI.Visible == true)
                         {
@@ -463,10 +463,10 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
             }
 
             strQry += " LEFT JOIN (SELECT IBC_APPLICATIONID, SUM(ISNULL(IBC_CHARGEAMT,0)) IBC_CHARGEAMT "
-                      + " FROM IPO_BIDCHARGES WHERE IBC_APPLICATIONID = '" + Convert.ToString(strApplBidId).Trim().Replace("'", "''") + "' GROUP BY IBC_APPLICATIONID) IBC ON (IAD.IAD_APPLICATIONID = IBC.IBC_APPLICATIONID)"
-                      + " WHERE IAD.IAD_APPLICATIONID = '" + Convert.ToString(strApplBidId).Trim().Replace("'", "''") + "'" + strSort;
+                      + " FROM IPO_BIDCHARGES WHERE IBC_APPLICATIONID = '" + strApplBidId.Trim().Replace("'", "''") + "' GROUP BY IBC_APPLICATIONID) IBC ON (IAD.IAD_APPLICATIONID = IBC.IBC_APPLICATIONID)"
+                      + " WHERE IAD.IAD_APPLICATIONID = '" + strApplBidId.Trim().Replace("'", "''") + "'" + strSort;
 
-            DataSet dsTrans = _objIPO.RetrunDataSet(strQry.ToString(), "##TempApplication" + strApplBidId.ToString().Trim() + System.DateTime.Now.ToString("fff"));
+            DataSet dsTrans = _objIPO.RetrunDataSet(strQry, "##TempApplication" + strApplBidId.Trim() + System.DateTime.Now.ToString("fff"));
             if ((dsTrans.Tables[0]).Rows.Count > 0)
             {
                 strSort = " ORDER BY IA.IAN_BENACCNO, IA.IAN_APPLICATIONNO ASC, IAD.IAD_STATUS ASC, IAD.IAD_DATE, IC.IC_SETTLNO DESC, IC.IC_ISIN ASC";
@@ -491,11 +491,11 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                 
                 strQry += " LEFT JOIN IPO_BIDDETAILS IB ON (IAD.IAD_APPLICATIONID = IB.IBB_APPLICATIONID) "
                           + " LEFT JOIN ( SELECT IBC_APPLICATIONID, SUM(ISNULL(IBC_CHARGEAMT,0)) IBC_CHARGEAMT, SUM(ISNULL(IBC_SERVICETAX,0)) IBC_SERVICETAX " 
-                          + " FROM IPO_BIDCHARGES WHERE IBC_APPLICATIONID = '" + Convert.ToString(strApplBidId).Trim().Replace("'", "''") + "' "
+                          + " FROM IPO_BIDCHARGES WHERE IBC_APPLICATIONID = '" + strApplBidId.Trim().Replace("'", "''") + "' "
                           + " GROUP BY IBC_APPLICATIONID) IBC ON (IAD.IAD_APPLICATIONID = IBC.IBC_APPLICATIONID)"
-                          + " WHERE IAD.IAD_APPLICATIONID = '" + Convert.ToString(strApplBidId).Trim().Replace("'", "''") + "'" + strSort;
+                          + " WHERE IAD.IAD_APPLICATIONID = '" + strApplBidId.Trim().Replace("'", "''") + "'" + strSort;
 
-                DataSet dsTransNew = _objIPO.RetrunDataSet(strQry.ToString(), "##TempBidTransaction" + strApplBidId.ToString().Trim() + System.DateTime.Now.ToString("fff"));
+                DataSet dsTransNew = _objIPO.RetrunDataSet(strQry, "##TempBidTransaction" + strApplBidId.Trim() + System.DateTime.Now.ToString("fff"));
 
                 tdAppNo.InnerHtml = (dsTransNew.Tables[0]).Rows[0]["IAN_APPLICATIONNO"].ToString();
                 tdClientBenAcNo.InnerHtml = (dsTransNew.Tables[0]).Rows[0]["IAN_BENACCNO"].ToString();
@@ -528,7 +528,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                     }
                 }
 
-                if ((((DataSet)dsTransNew).Tables[0].Rows[0]["IAD_UPIIDNO"]).ToString().Trim() != "" )
+                if ((dsTransNew.Tables[0]).Rows[0]["IAD_UPIIDNO"].ToString().Trim() != "" )
                 {
                     imgPrintUPI.Visible = true;
                 }
@@ -583,7 +583,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                 + " INNER JOIN IPO_RANGEMASTER RM ON IAD.IAD_ROWID=RM.RM_ROWID"
                 + " WHERE IAD.IAD_APPLICATIONNO = '" + strApplNo.Replace("'", "''") + "' ORDER BY IC.IC_SETTLNO DESC,IC.IC_ISIN ASC, IAD.IAD_DATE";
 
-                DataSet dsTrans = _objIPO.RetrunDataSet(strQry.ToString(), "##TempApplication" + strApplNo.ToString().Trim() + System.DateTime.Now.ToString("fff"));
+                DataSet dsTrans = _objIPO.RetrunDataSet(strQry, "##TempApplication" + strApplNo.Trim() + System.DateTime.Now.ToString("fff"));
 
                 gvApplicationList.DataSource = dsTrans.Tables[0];
                 gvApplicationList.DataBind();
@@ -595,15 +595,15 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
         }
     }
 
-    private void FillTransactionDetails(String iStrAppId, int intRowIndex, GridView intGridId, int intNoOfShares)
+    private void FillTransactionDetails(String strApplId, int intRowIndex, GridView gvTransactionDetails, int intNoOfShares)
     {
         DataSet dsTrans;
         try
         {
-            dsTrans = _objIPO.GetIPODetail(Convert.ToString(Session["userid"]), Convert.ToString(iStrAppId), "");
+            dsTrans = _objIPO.GetIPODetail(Convert.ToString(Session["userid"]), strApplId, "");
 
-            intGridId.DataSource = dsTrans.Tables[0];
-            intGridId.DataBind();
+            gvTransactionDetails.DataSource = dsTrans.Tables[0];
+            gvTransactionDetails.DataBind();
         }
         catch (Exception Ex)
         {
@@ -623,7 +623,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
         {
             strQry = "SELECT ISNULL(SUM(FLD_CHARGEAMOUNT),'0') CHARGEAMOUNT FROM " + ConfigurationSettings.AppSettings["DBEConnection"] + " WHERE SUBSTRING(AUD_VCHRNO,7,6)=SUBSTRING(CONVERT(VARCHAR, GETDATE(), 3),7,2) + SUBSTRING(CONVERT(VARCHAR, GETDATE(), 3),4,2) + SUBSTRING(CONVERT(VARCHAR, GETDATE(), 3),1,2) AND FLD_TRANSCD IN ('2','10','12','33','34','6','28') AND FLD_PURCHASEAMOUNT > 0 AND FLD_AUDFILENAME NOT LIKE '%MF%' AND FLD_TRASACTIONSUBTYPE IN ('10','27') AND (FLD_ORDERNO NOT LIKE '97000%') GROUP BY SUBSTRING(AUD_VCHRNO,7,6)";
 
-            dsTrans = _objIPO.RetrunDataSet(strQry.ToString(), "##TradingObligation" + strApplNo.ToString().Trim() + System.DateTime.Now.ToString("fff"));
+            dsTrans = _objIPO.RetrunDataSet(strQry, "##TradingObligation" + strApplNo.Trim() + System.DateTime.Now.ToString("fff"));
 
             if ((dsTrans.Tables[0]).Rows.Count > 0)
             {
@@ -633,7 +633,7 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                 }
                 else if (Convert.ToDouble(strAmt) <= 500000)
                 {
-                    if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325)) <= 500)
+                    if (((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325) <= 500)
                     {
                         strSettAmt = Convert.ToString(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325));
                     }
@@ -644,11 +644,11 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
                 }
                 else if (Convert.ToDouble(strAmt) > 500000)
                 {
-                    if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325)) >= 500)
+                    if (((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325) >= 500)
                     {
                         strSettAmt = Convert.ToString(500 - (Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) * 0.000325));
-                        if (Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325))
-                            - Convert.ToDouble(((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) * 0.000325))) == 500)
+                        if (((Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) + Convert.ToDouble(strAmt)) * 0.000325)
+                            - (Convert.ToDouble((dsTrans.Tables[0]).Rows[0]["CHARGEAMOUNT"].ToString()) * 0.000325) == 500)
                         {
                             strSettAmt = "500";
                         }
