@@ -156,7 +156,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
     private User objUser;
 
     #region Private Methods
-    // Page Load_
+    // Page Load
 
     protected void Page_Load(Object sender, EventArgs e)
     {
@@ -227,11 +227,11 @@ public class IPO_frmBidTransactionNew : FT.BasePage
             {
                 lblCategoryData.Text = "QIB";                
             }
-            else if (objTransaction.User.IPOCategoryCode == Convert.ToInt32("99"))
+            else if (objTransaction.User.IPOCategoryCode == 99)
             {
                 lblCategoryData.Text = "NonCustodian";
             }
-            if (objTransaction.User.IPOCategoryCode == Convert.ToInt32("99"))
+            if (objTransaction.User.IPOCategoryCode == 99)
             {
                 lblExchange.Visible = true;
                 lblExchangeVal.Visible = true;
@@ -492,11 +492,9 @@ public class IPO_frmBidTransactionNew : FT.BasePage
     protected void btnBack_Click(object sender, EventArgs e)
     {
         Transaction objTransaction = (Transaction)Session["BidConfirmTrans"];
-        string   strIPOCode = objTransaction.IPOCode;
         string sIPOCode, sIBidMode, sOfferType;
-        int   iBidMode = objTransaction.BidMode;
-        sIPOCode = strIPOCode;
-        sIBidMode = iBidMode.ToString();
+        sIPOCode = objTransaction.IPOCode;
+        sIBidMode = objTransaction.BidMode.ToString();
         sOfferType = Request.QueryString["OfferType"].ToString().Trim();          
         Response.Redirect("frmBidTransactionNew.aspx?IPOCode="
                         + sIPOCode + "&BidMode=" + sIBidMode + "&Confirm='Y'&Back='Y'&Revision='N'"
@@ -652,7 +650,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
             ErrorLog.WriteLog("frmBidTransactionSummary.aspx", "CreateFundAllocationTable", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
-    protected void CreateAdvancedFundAllocationTable(string strUserId, string strGroupId,long strPeriodicity)
+    protected void CreateAdvancedFundAllocationTable(string strUserId, string strGroupId,long iPeriodicity)
     {
         try
         {
@@ -666,7 +664,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
                                                         "@sClientId = '" + EscapeQuotes(strUserId.Trim())
                                                         + "', @sGroupId = '" + EscapeQuotes(strGroupId.Trim())
                                                         + "', @nSQLService = '" + 0
-                                                        + "',@nPeriodicity= '" + strPeriodicity
+                                                        + "',@nPeriodicity= '" + iPeriodicity
                                                         + "',@nEnableLogging= '" + 0
                                                         + "'";
 
