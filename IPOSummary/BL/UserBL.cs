@@ -1,11 +1,14 @@
 using System;
 using System.Configuration;
 using System.Data.Common;
-using System.IO;
-using System.Web;
 
-namespace UserBL
+/// <summary>
+/// User business layer of the summary application: its users, and the common layer that logs.
+/// </summary>
+public static class UserBL
 {
+    public static CommonBL objCommon = new CommonBL();
+
     /// <summary>
     /// Users of the summary application (UM_USERMASTER).
     /// </summary>
@@ -24,19 +27,6 @@ namespace UserBL
                                    + " WHERE UM_USERID = '" + strUserId.Replace("'", "''") + "'";
                 objCmd.ExecuteNonQuery();
             }
-        }
-    }
-
-    /// <summary>
-    /// Application log: appends to Log.txt in the folder that the FILEPATH setting names.
-    /// </summary>
-    public class objCommon
-    {
-        public static void Log(String strText)
-        {
-            String strFolder = HttpContext.Current.Server.MapPath(ConfigurationSettings.AppSettings["FILEPATH"]);
-            Directory.CreateDirectory(strFolder);
-            File.AppendAllText(Path.Combine(strFolder, "Log.txt"), strText);
         }
     }
 }
