@@ -1,6 +1,6 @@
 // Stand-in for the RMS server and its message queue (see README): the server that computes
 // a client's funds is not rebuilt. Each request sent to the queue is recorded in
-// RMS_REQUESTS (stubs/rms.sql) and accepted.
+// RMS_REQUESTS (stubs/procedures.sql) and accepted.
 using GenericDBManipulation;
 
 namespace FT.UserBL
