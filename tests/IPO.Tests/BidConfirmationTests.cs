@@ -46,7 +46,7 @@ namespace IPO.Tests
                     + " FROM PG_TRADINGBALANCE WHERE sClientId = '" + strClientId + "'")) };
         }
 
-        #region Jobs
+        #region What a user does
 
         [Fact]
         public void Review_ShowsClientBidsAndPayment()
@@ -147,7 +147,7 @@ namespace IPO.Tests
             }
         }
 
-        #endregion Jobs
+        #endregion What a user does
 
         #region Rules
 

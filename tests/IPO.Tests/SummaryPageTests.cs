@@ -13,7 +13,7 @@ namespace IPO.Tests
             return new WebSession().Get("/IPOSummary/StandInSignIn.axd?userid=" + strUserId + "&flg=" + strApplicationId);
         }
 
-        #region Jobs
+        #region What a user does
 
         [Fact]
         public void ApplicationSummary_ShowsApplicationChargesAndTotals()
@@ -104,7 +104,7 @@ namespace IPO.Tests
             }
         }
 
-        #endregion Jobs
+        #endregion What a user does
 
         #region Rules
 
