@@ -196,7 +196,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
             #region Application Details
             // Application Details
             #region Application No
-            if (objTransaction.ApplicationNo != '\0')
+            if (objTransaction.ApplicationNo != 0)
             {
                 lblApplicationNoData.Text = objTransaction.ApplicationNo.ToString();
             }
