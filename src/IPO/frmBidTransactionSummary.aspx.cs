@@ -420,6 +420,11 @@ public partial class IPO_frmBidTransactionNew : System.Web.UI.Page
 
     private void ProcessAppErrorException(Exception ex)
     {
+        // Once redirected, what fails later in the same request follows from the first error.
+        if (Response.RedirectLocation != null)
+        {
+            return;
+        }
         if (_objIPO != null)
         {
             _objIPO = null;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace IPO.Tests
@@ -93,9 +94,12 @@ namespace IPO.Tests
                 using (WebSession objPage = SignIn("U1002", "104"))
                 {
                     Assert.Equal("/IPOSummary/frmSessionExpire.aspx", objPage.Url);
-                    Assert.Contains("Desc :Value was either too large or too small for an Int32.", File.ReadAllText(strLog));
+                    Assert.False(File.Exists(strLog));
                     objPage.Get("/IPOSummary/IPO/frmBidTransactionSummary.aspx?flg=104");
-                    Assert.Contains("Desc :Object reference not set to an instance of an object", File.ReadAllText(strLog));
+                    Assert.Equal("/IPOSummary/frmSessionExpire.aspx", objPage.Url);
+                    // Only the first visit's error: nothing that failed after its redirect.
+                    Assert.Equal(1, Regex.Matches(File.ReadAllText(strLog), "Desc :").Count);
+                    Assert.Contains("Desc :Value was either too large or too small for an Int32.", File.ReadAllText(strLog));
                 }
             }
             finally
