@@ -57,7 +57,14 @@ namespace GenericDBManipulation
             int intRows = 0;
             try
             {
-                intRows = CreateCommand(strQry).ExecuteNonQuery();
+                DbCommand objCommand = CreateCommand(strQry);
+                // All the statements of the query, or none.
+                using (DbTransaction objTransaction = _objConnection.BeginTransaction())
+                {
+                    objCommand.Transaction = objTransaction;
+                    intRows = objCommand.ExecuteNonQuery();
+                    objTransaction.Commit();
+                }
                 iIsSQLError = 0;
             }
             catch (SqlException ex)

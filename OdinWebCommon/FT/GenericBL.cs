@@ -107,6 +107,10 @@ namespace FT.GenericBL
             DataFetcher objDataFetcher = new DataFetcher(ConfigurationManager.ConnectionStrings["IPOWEB"].ConnectionString);
             object objValue = objDataFetcher.ExecuteScalar("SELECT sMsgValue FROM MSG_MASTER WHERE sMsgCode = '" + strMsgCode.Replace("'", "''") + "'", ref iIsSQLError, ref strSQLErrorMsg);
             objDataFetcher.CloseConnection();
+            if (iIsSQLError != 0)
+            {
+                throw new DataException(strSQLErrorMsg);
+            }
             return Convert.ToString(objValue);
         }
     }

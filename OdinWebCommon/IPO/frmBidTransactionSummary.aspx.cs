@@ -372,6 +372,8 @@ public class IPO_frmBidTransactionNew : FT.BasePage
         catch (Exception ex)
         {
             ErrorLog.WriteLog("frmBidTransactionSummary.aspx", "LoadBidDetails", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            lblErrorMsg.Text = ex.Message;
+            btnConfirm.Enabled = false;
         }
     }
   
@@ -478,7 +480,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
                 }
                 else
                 {
-                    lblErrorMsg.Text = objResponseForTransaction.Messages[0];
+                    lblErrorMsg.Text = objResponseForTransaction.ResponseStatus ? objResponseForManualClient.Messages[0] : objResponseForTransaction.Messages[0];
                 }
                 #endregion Save Bid & Client Details
             }
@@ -486,6 +488,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
         catch (Exception ex)
         {
             ErrorLog.WriteLog("frmBidTransactionSummary.aspx", "btnConfirm_Click", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            lblErrorMsg.Text = ex.Message;
         }
     }
 
@@ -761,11 +764,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
                 objDataFetcher = new DataFetcher(objRetUser.UserInfo.OMConString);
                 objDataFetcher.ExecuteQuery(strQry, ref iIsSQLError, ref strSQLErrorMsg);
                 objDataFetcher.CloseConnection();
-                if (iIsSQLError == 0)
-                {
-                    blnSuccess = true;
-                }
-                else
+                if (iIsSQLError != 0)
                 {
                     blnSuccess = false;
                     LogWriter.WriteLog("frmBidTransactionSummary.aspx", "UpdateTradingBalance", strSQLErrorMsg.Trim(), "PG");

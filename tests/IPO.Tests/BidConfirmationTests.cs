@@ -117,6 +117,14 @@ namespace IPO.Tests
                 Assert.Equal("Kiran Rao|ABCPR9999K|IN300009|1204720000007001|4", WebSession.Scalar(
                     "SELECT sFirstName + '|' + sPAN + '|' + sDPId + '|' + sBeneficiaryId + '|' + nIPOCategoryCode::text FROM IPO_MANUALCLIENT WHERE sClientId = 'M7001'"));
             }
+            // A PAN longer than its column: the bid is saved, the client's details are not, and the page says so.
+            using (WebSession objPage = EnterBid("A9001", "ddlBidMode", "2", "txtClientId", "M7001", "txtFirstName", "Kiran Rao", "txtPAN", "ABCPR9999KK"))
+            {
+                objPage.Submit("btnConfirm", "Confirm");
+                Assert.StartsWith(SUMMARY, objPage.Url);
+                Assert.Contains("value too long", objPage.Text("lblErrorMsg"));
+                Assert.Equal("ABCPR9999K", WebSession.Scalar("SELECT sPAN FROM IPO_MANUALCLIENT WHERE sClientId = 'M7001'"));
+            }
         }
 
         [Fact]
@@ -253,12 +261,17 @@ namespace IPO.Tests
             }
         }
 
-        [Fact]
-        public void FailedBalanceUpdate_IsLoggedAndBidSaved()
+        // The balance is updated in the payment gateway's database, then in ODIN's (OM): a failure in either is reported.
+        [Theory]
+        [InlineData("PGWDB")]
+        [InlineData("OM")]
+        public void FailedBalanceUpdate_IsLoggedAndBidSaved(string strFailingDatabase)
         {
             string strLog = WebSession.RepoPath("OdinWebCommon/App_Data/Logs/PGLog.txt");
             File.Delete(strLog);
-            WebSession.Scalar("ALTER TABLE PG_TRADINGBALANCE RENAME TO PG_TRADINGBALANCE_OFF");
+            WebSession.Scalar("CREATE FUNCTION test_failbalance() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN"
+                + " IF current_setting('application_name') = '" + strFailingDatabase + "' THEN RAISE EXCEPTION 'database unavailable'; END IF; RETURN NULL; END $$;"
+                + " CREATE TRIGGER test_failbalance BEFORE INSERT OR UPDATE ON PG_TRADINGBALANCE FOR EACH STATEMENT EXECUTE FUNCTION test_failbalance()");
             try
             {
                 using (WebSession objPage = EnterBid("C1001", "ddlPaymentMode", "1"))
@@ -270,7 +283,48 @@ namespace IPO.Tests
             }
             finally
             {
-                WebSession.Scalar("ALTER TABLE PG_TRADINGBALANCE_OFF RENAME TO PG_TRADINGBALANCE");
+                WebSession.Scalar("DROP TRIGGER test_failbalance ON PG_TRADINGBALANCE; DROP FUNCTION test_failbalance()");
+            }
+        }
+
+        [Fact]
+        public void ChequeOnBankNoLongerActive_ShowsErrorAndDisablesConfirm()
+        {
+            using (WebSession objPage = new WebSession().Get("/OdinWebCommon/StandInSignIn.axd?clientid=C1001&groupid=G01"))
+            {
+                WebSession.Scalar("UPDATE WA_BANKMASTER SET nActive = 0 WHERE sBankId = 'SBI'");
+                try
+                {
+                    objPage.Submit("txtIPOCode", "ALPHA", "txtQty1", "100", "txtPrice1", "95.5", "ddlPaymentMode", "2", "txtChequeNo", "123456",
+                        "txtChequeDate", "2026-12-15", "txtMICRCode", "400002003", "ddlBank", "SBI", "btnNext", "Next");
+                    Assert.Equal("There is no row at position 0.", objPage.Text("lblErrorMsg"));
+                    Assert.Matches("<input [^>]*name=\"btnConfirm\"[^>]*disabled=\"disabled\"", objPage.Html);
+                }
+                finally
+                {
+                    WebSession.Scalar("UPDATE WA_BANKMASTER SET nActive = 1 WHERE sBankId = 'SBI'");
+                }
+            }
+        }
+
+        [Fact]
+        public void MessagesUnavailable_ConfirmShowsErrorAndSavesNothing()
+        {
+            object objBids = WebSession.Scalar("SELECT count(*) FROM IPO_BIDTRANSACTION");
+            using (WebSession objPage = EnterBid("C1001", "txtQty1", "3000", "txtPrice1", "100"))
+            {
+                WebSession.Scalar("ALTER TABLE MSG_MASTER RENAME TO MSG_MASTER_OFF");
+                try
+                {
+                    objPage.Submit("btnConfirm", "Confirm");
+                    Assert.StartsWith(SUMMARY, objPage.Url);
+                    Assert.Contains("relation \"msg_master\" does not exist", objPage.Text("lblErrorMsg"));
+                    Assert.Equal(objBids, WebSession.Scalar("SELECT count(*) FROM IPO_BIDTRANSACTION"));
+                }
+                finally
+                {
+                    WebSession.Scalar("ALTER TABLE MSG_MASTER_OFF RENAME TO MSG_MASTER");
+                }
             }
         }
 
